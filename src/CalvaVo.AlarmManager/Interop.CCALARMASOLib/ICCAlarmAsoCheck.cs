@@ -1,0 +1,16 @@
+namespace CCALARMASOLib
+{
+	using System.Runtime.InteropServices;
+	using CCALARMASOLib;
+
+	[ComImport, Guid("FCD00FA1-F010-4ECF-A228-A1588469718A"), TypeLibType(4160)]
+	public interface ICCAlarmAsoCheck
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object CheckConsistency([In][MarshalAs(UnmanagedType.Struct)] ref object pvValues);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object GetDefaultValues();
+	}
+}

@@ -1,0 +1,208 @@
+namespace CCALARMASOLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class ICCAlarmAsoNotifySink_SinkHelper : ICCAlarmAsoNotifySink
+    {
+        public ICCAlarmAsoNotifySink_OnDataChangedEventHandler m_OnDataChangedDelegate;
+        public int m_dwCookie;
+
+        public void OnDataChanged(ENUM_ALARMDATA A_1, ENUM_ASONOTIFY A_2, ref object A_3, ref object A_4)
+        {
+            if (this.m_OnDataChangedDelegate != null)
+            {
+                this.m_OnDataChangedDelegate(A_1, A_2, ref A_3, ref A_4);
+            }
+        }
+
+        internal ICCAlarmAsoNotifySink_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnDataChangedDelegate = null;
+        }
+    }
+
+    internal sealed class ICCAlarmAsoNotifySink_EventProvider : ICCAlarmAsoNotifySink_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+            Guid riid = new Guid(new byte[] { 10, 8, 0xf9, 0xf6, 0x41, 0x5c, 0x10, 0x4c, 0x88, 0xa8, 3, 0x99, 60, 0xbd, 0xc0, 0x3a });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler A_1)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                ICCAlarmAsoNotifySink_SinkHelper obj2 = new ICCAlarmAsoNotifySink_SinkHelper();
+                int pdwCookie = 0;
+                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
+                obj2.m_dwCookie = pdwCookie;
+                obj2.m_OnDataChangedDelegate = (ICCAlarmAsoNotifySink_OnDataChangedEventHandler)Delegate.Combine(obj2.m_OnDataChangedDelegate, A_1);
+                this.m_aEventSinkHelpers.Add(obj2);
+            }
+        }
+
+        public ICCAlarmAsoNotifySink_EventProvider(object A_1)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void remove_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler A_1)
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                    {
+                        while (true)
+                        {
+                            ICCAlarmAsoNotifySink_SinkHelper helper = (ICCAlarmAsoNotifySink_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if ((helper.m_OnDataChangedDelegate != null) && object.Equals(helper.m_OnDataChangedDelegate, A_1))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                return;
+                            }
+                            index++;
+                            if (index >= count)
+                            {
+                                return;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class ICCAlarmAsoEnumSink_SinkHelper : ICCAlarmAsoEnumSink
+    {
+        public ICCAlarmAsoEnumSink_OnEnumDataEventHandler m_OnEnumDataDelegate;
+        public int m_dwCookie;
+
+        public void OnEnumData(ENUM_ALARMDATA A_1, ref object A_2, int A_3)
+        {
+            if (this.m_OnEnumDataDelegate != null)
+            {
+                this.m_OnEnumDataDelegate(A_1, ref A_2, A_3);
+            }
+        }
+
+        internal ICCAlarmAsoEnumSink_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnEnumDataDelegate = null;
+        }
+    }
+
+    internal sealed class ICCAlarmAsoEnumSink_EventProvider : ICCAlarmAsoEnumSink_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
+            Guid riid = new Guid(new byte[] { 0xea, 0xe5, 0xee, 0xbb, 0xfc, 0x31, 0xba, 0x4b, 0x93, 0x9b, 0xe1, 150, 130, 0x68, 0xbc, 11 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler A_1)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                ICCAlarmAsoEnumSink_SinkHelper obj2 = new ICCAlarmAsoEnumSink_SinkHelper();
+                int pdwCookie = 0;
+                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
+                obj2.m_dwCookie = pdwCookie;
+                obj2.m_OnEnumDataDelegate = (ICCAlarmAsoEnumSink_OnEnumDataEventHandler)Delegate.Combine(obj2.m_OnEnumDataDelegate, A_1);
+                this.m_aEventSinkHelpers.Add(obj2);
+            }
+        }
+
+        public ICCAlarmAsoEnumSink_EventProvider(object A_1)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void remove_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler A_1)
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                    {
+                        while (true)
+                        {
+                            ICCAlarmAsoEnumSink_SinkHelper helper = (ICCAlarmAsoEnumSink_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if ((helper.m_OnEnumDataDelegate != null) && object.Equals(helper.m_OnEnumDataDelegate, A_1))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                return;
+                            }
+                            index++;
+                            if (index >= count)
+                            {
+                                return;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
