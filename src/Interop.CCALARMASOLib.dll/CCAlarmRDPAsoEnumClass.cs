@@ -12,5 +12,7 @@ namespace CCALARMASOLib
         public virtual extern void EnumData([In, ComAliasName("CCALARMASOLib.ENUM_ALARMDATA")] ENUM_ALARMDATA EnumAlarmData, [In, MarshalAs(UnmanagedType.Interface)] ICCAlarmAsoEnumSink pEnumSink, [In] int lBlockSize, [In] int lClientHandle, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object pvtSort, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object pvtFilter);
         [DispId(2)]
         public virtual extern int GetCount([In, ComAliasName("CCALARMASOLib.ENUM_ALARMDATA")] ENUM_ALARMDATA EnumAlarmData, [Optional, In, MarshalAs(UnmanagedType.Struct)] ref object pvtFilter);
+        public virtual extern event ICCAlarmAsoEnumSink_OnEnumDataEventHandler OnEnumData;
+        public virtual extern event ICCAlarmAsoNotifySink_OnDataChangedEventHandler OnDataChanged;
     }
 }

@@ -62,9 +62,41 @@ namespace CCALARMASOLib
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
         }
 
+        event ICCAlarmAsoNotifySink_OnDataChangedEventHandler ICCAlarmAsoNotifySink_Event.OnDataChanged
+        {
+            add { this.add_OnDataChanged(value); }
+            remove { this.remove_OnDataChanged(value); }
+        }
+
+        ~ICCAlarmAsoNotifySink_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (ICCAlarmAsoNotifySink_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 
@@ -163,9 +195,41 @@ namespace CCALARMASOLib
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
         }
 
+        event ICCAlarmAsoEnumSink_OnEnumDataEventHandler ICCAlarmAsoEnumSink_Event.OnEnumData
+        {
+            add { this.add_OnEnumData(value); }
+            remove { this.remove_OnEnumData(value); }
+        }
+
+        ~ICCAlarmAsoEnumSink_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (ICCAlarmAsoEnumSink_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 
