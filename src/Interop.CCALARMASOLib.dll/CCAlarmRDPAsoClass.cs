@@ -4,7 +4,7 @@ namespace CCALARMASOLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("65146558-EF05-4CAC-99CE-5519CB53DD05")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("65146558-EF05-4CAC-99CE-5519CB53DD05")]
     public class CCAlarmRDPAsoClass : ICCAlarmAso, CCAlarmRDPAso, ICCAlarmAsoContext, ICCPackages2
     {
         [DispId(1)]

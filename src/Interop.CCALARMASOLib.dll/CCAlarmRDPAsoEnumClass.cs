@@ -5,7 +5,7 @@ namespace CCALARMASOLib
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComSourceInterfaces("CCALARMASOLib.ICCAlarmAsoEnumSink\0CCALARMASOLib.ICCAlarmAsoNotifySink\0\0"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("715EF77A-40F5-4F9A-B9CC-4FD4D6003DB6")]
+    [ComSourceInterfaces("CCALARMASOLib.ICCAlarmAsoEnumSink\0CCALARMASOLib.ICCAlarmAsoNotifySink\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("715EF77A-40F5-4F9A-B9CC-4FD4D6003DB6")]
     public class CCAlarmRDPAsoEnumClass : ICCAlarmAsoEnum, CCAlarmRDPAsoEnum, ICCAlarmAsoEnumSink_Event, ICCAlarmAsoNotifySink_Event
     {
         [DispId(1)]

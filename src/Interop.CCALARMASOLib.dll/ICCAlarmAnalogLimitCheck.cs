@@ -4,7 +4,7 @@ namespace CCALARMASOLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("BB1A5ECA-0530-4990-8891-113DA3CE649D"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("BB1A5ECA-0530-4990-8891-113DA3CE649D"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICCAlarmAnalogLimitCheck : ICCAlarmAsoCheck
     {
         [DispId(1)]

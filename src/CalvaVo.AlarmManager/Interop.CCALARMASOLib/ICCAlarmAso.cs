@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[TypeLibType(4160), ComImport, Guid("941D9B11-4EF9-4A0A-8B86-40647F2704FD")]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("941D9B11-4EF9-4A0A-8B86-40647F2704FD")]
 	public interface ICCAlarmAso
 	{
 		[DispId(1)]

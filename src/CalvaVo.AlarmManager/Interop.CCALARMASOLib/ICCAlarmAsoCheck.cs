@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("FCD00FA1-F010-4ECF-A228-A1588469718A"), TypeLibType(4160)]
+	[ComImport, Guid("FCD00FA1-F010-4ECF-A228-A1588469718A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoCheck
 	{
 		[DispId(1)]

@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("F3781335-BACB-4AC6-93E2-6BC42B5870F5"), TypeLibType(4176)]
+	[ComImport, Guid("F3781335-BACB-4AC6-93E2-6BC42B5870F5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoContext
 	{
 		[DispId(4)]

@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("F25B73D7-1CDC-407C-A222-678FD7545002"), TypeLibType(4160)]
+	[ComImport, Guid("F25B73D7-1CDC-407C-A222-678FD7545002"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoEnum
 	{
 		[DispId(1)]

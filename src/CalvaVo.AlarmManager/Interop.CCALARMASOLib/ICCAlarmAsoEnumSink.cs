@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("BBEEE5EA-31FC-4BBA-939B-E1968268BC0B"), TypeLibType(4160)]
+	[ComImport, Guid("BBEEE5EA-31FC-4BBA-939B-E1968268BC0B"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoEnumSink
 	{
 		[DispId(1)]

@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("F6F9080A-5C41-4C10-88A8-03993CBDC03A"), TypeLibType(4160)]
+	[ComImport, Guid("F6F9080A-5C41-4C10-88A8-03993CBDC03A"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoNotifySink
 	{
 		[DispId(1)]

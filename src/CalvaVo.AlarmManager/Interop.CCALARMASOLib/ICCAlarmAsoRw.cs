@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, Guid("286C319E-8D3B-4092-9EA0-2F8193CA3DFD"), TypeLibType(4160)]
+	[ComImport, Guid("286C319E-8D3B-4092-9EA0-2F8193CA3DFD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface ICCAlarmAsoRw
 	{
 		[DispId(1)]

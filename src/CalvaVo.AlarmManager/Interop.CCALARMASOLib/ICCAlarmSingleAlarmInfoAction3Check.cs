@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[TypeLibType(4160), ComImport, Guid("8445AB08-9EC2-4BE6-AD69-7557968B2D8C")]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport, Guid("8445AB08-9EC2-4BE6-AD69-7557968B2D8C")]
 	public interface ICCAlarmSingleAlarmInfoAction3Check : ICCAlarmAsoCheck
 	{
 		[DispId(1)]

@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, TypeLibType(4160), Guid("2AD593E1-793F-4D5F-8895-C9ACD5FE3AE1")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("2AD593E1-793F-4D5F-8895-C9ACD5FE3AE1")]
 	public interface ICCAlarmSingleClassCheck : ICCAlarmAsoCheck
 	{
 		[DispId(1)]

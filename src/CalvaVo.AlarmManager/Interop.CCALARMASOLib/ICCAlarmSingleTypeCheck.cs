@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, TypeLibType(4160), Guid("7EB6311E-1076-4C64-B685-F56999E4D59A")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("7EB6311E-1076-4C64-B685-F56999E4D59A")]
 	public interface ICCAlarmSingleTypeCheck : ICCAlarmAsoCheck
 	{
 		[DispId(1)]

@@ -3,7 +3,7 @@ namespace CCALARMASOLib
 	using System.Runtime.InteropServices;
 	using CCALARMASOLib;
 
-	[ComImport, TypeLibType(4160), Guid("AF412780-D514-11D1-A6BC-0000B4327F5C")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("AF412780-D514-11D1-A6BC-0000B4327F5C")]
 	public interface ICCPackages
 	{
 		[DispId(1)]

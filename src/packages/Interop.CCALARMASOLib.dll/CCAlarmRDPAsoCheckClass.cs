@@ -4,7 +4,7 @@ namespace CCALARMASOLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("B8C6FDFF-F522-4218-89C5-77D84090B52B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("B8C6FDFF-F522-4218-89C5-77D84090B52B")]
     public class CCAlarmRDPAsoCheckClass : ICCAlarmSingleClassCheck, CCAlarmRDPAsoCheck, ICCAlarmSingleTypeCheck, ICCAlarmSingleAlarm3Check, ICCAlarmSingleAlarmInfoAction3Check, ICCAlarmAnalogObject2Check, ICCAlarmAnalogLimitCheck, ICCAlarmCollect2Check
     {
         [return: MarshalAs(UnmanagedType.Struct)]
