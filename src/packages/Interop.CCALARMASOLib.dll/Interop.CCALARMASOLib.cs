@@ -34,7 +34,7 @@ namespace CCALARMASOLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[] { 10, 8, 0xf9, 0xf6, 0x41, 0x5c, 0x10, 0x4c, 0x88, 0xa8, 3, 0x99, 60, 0xbd, 0xc0, 0x3a });
+            Guid riid = typeof(ICCAlarmAsoNotifySink).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -167,7 +167,7 @@ namespace CCALARMASOLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[] { 0xea, 0xe5, 0xee, 0xbb, 0xfc, 0x31, 0xba, 0x4b, 0x93, 0x9b, 0xe1, 150, 130, 0x68, 0xbc, 11 });
+            Guid riid = typeof(ICCAlarmAsoEnumSink).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
