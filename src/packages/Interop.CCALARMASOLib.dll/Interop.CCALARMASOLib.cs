@@ -33,10 +33,8 @@ namespace CCALARMASOLib
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = typeof(ICCAlarmAsoNotifySink).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -49,9 +47,7 @@ namespace CCALARMASOLib
                     this.Init();
                 }
                 ICCAlarmAsoNotifySink_SinkHelper obj2 = new ICCAlarmAsoNotifySink_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(obj2, out obj2.m_dwCookie);
                 obj2.m_OnDataChangedDelegate = (ICCAlarmAsoNotifySink_OnDataChangedEventHandler)Delegate.Combine(obj2.m_OnDataChangedDelegate, A_1);
                 this.m_aEventSinkHelpers.Add(obj2);
             }
@@ -166,10 +162,8 @@ namespace CCALARMASOLib
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
             Guid riid = typeof(ICCAlarmAsoEnumSink).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -182,9 +176,7 @@ namespace CCALARMASOLib
                     this.Init();
                 }
                 ICCAlarmAsoEnumSink_SinkHelper obj2 = new ICCAlarmAsoEnumSink_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(obj2, out pdwCookie);
-                obj2.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(obj2, out obj2.m_dwCookie);
                 obj2.m_OnEnumDataDelegate = (ICCAlarmAsoEnumSink_OnEnumDataEventHandler)Delegate.Combine(obj2.m_OnEnumDataDelegate, A_1);
                 this.m_aEventSinkHelpers.Add(obj2);
             }
