@@ -10,11 +10,11 @@ namespace CCALARMASOLib
         public ICCAlarmAsoNotifySink_OnDataChangedEventHandler m_OnDataChangedDelegate;
         public int m_dwCookie;
 
-        public void OnDataChanged(ENUM_ALARMDATA A_1, ENUM_ASONOTIFY A_2, ref object A_3, ref object A_4)
+        public void OnDataChanged(ENUM_ALARMDATA EnumAlarmData, ENUM_ASONOTIFY EnumNotify, ref object pvtObject, ref object pvtParams)
         {
             if (this.m_OnDataChangedDelegate != null)
             {
-                this.m_OnDataChangedDelegate(A_1, A_2, ref A_3, ref A_4);
+                this.m_OnDataChangedDelegate(EnumAlarmData, EnumNotify, ref pvtObject, ref pvtParams);
             }
         }
 
@@ -38,7 +38,7 @@ namespace CCALARMASOLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler A_1)
+        public void add_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler handler)
         {
             lock (this)
             {
@@ -46,16 +46,16 @@ namespace CCALARMASOLib
                 {
                     this.Init();
                 }
-                ICCAlarmAsoNotifySink_SinkHelper obj2 = new ICCAlarmAsoNotifySink_SinkHelper();
-                this.m_ConnectionPoint.Advise(obj2, out obj2.m_dwCookie);
-                obj2.m_OnDataChangedDelegate = (ICCAlarmAsoNotifySink_OnDataChangedEventHandler)Delegate.Combine(obj2.m_OnDataChangedDelegate, A_1);
-                this.m_aEventSinkHelpers.Add(obj2);
+                ICCAlarmAsoNotifySink_SinkHelper helper = new ICCAlarmAsoNotifySink_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_OnDataChangedDelegate = (ICCAlarmAsoNotifySink_OnDataChangedEventHandler)Delegate.Combine(helper.m_OnDataChangedDelegate, handler);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public ICCAlarmAsoNotifySink_EventProvider(object A_1)
+        public ICCAlarmAsoNotifySink_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
 
         event ICCAlarmAsoNotifySink_OnDataChangedEventHandler ICCAlarmAsoNotifySink_Event.OnDataChanged
@@ -96,7 +96,7 @@ namespace CCALARMASOLib
             GC.SuppressFinalize(this);
         }
 
-        public void remove_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler A_1)
+        public void remove_OnDataChanged(ICCAlarmAsoNotifySink_OnDataChangedEventHandler handler)
         {
             lock (this)
             {
@@ -109,7 +109,7 @@ namespace CCALARMASOLib
                         while (true)
                         {
                             ICCAlarmAsoNotifySink_SinkHelper helper = (ICCAlarmAsoNotifySink_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDataChangedDelegate != null) && object.Equals(helper.m_OnDataChangedDelegate, A_1))
+                            if ((helper.m_OnDataChangedDelegate != null) && object.Equals(helper.m_OnDataChangedDelegate, handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -139,11 +139,11 @@ namespace CCALARMASOLib
         public ICCAlarmAsoEnumSink_OnEnumDataEventHandler m_OnEnumDataDelegate;
         public int m_dwCookie;
 
-        public void OnEnumData(ENUM_ALARMDATA A_1, ref object A_2, int A_3)
+        public void OnEnumData(ENUM_ALARMDATA EnumAlarmData, ref object pvtData, int lClientHandle)
         {
             if (this.m_OnEnumDataDelegate != null)
             {
-                this.m_OnEnumDataDelegate(A_1, ref A_2, A_3);
+                this.m_OnEnumDataDelegate(EnumAlarmData, ref pvtData, lClientHandle);
             }
         }
 
@@ -167,7 +167,7 @@ namespace CCALARMASOLib
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
-        public void add_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler A_1)
+        public void add_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler handler)
         {
             lock (this)
             {
@@ -175,16 +175,16 @@ namespace CCALARMASOLib
                 {
                     this.Init();
                 }
-                ICCAlarmAsoEnumSink_SinkHelper obj2 = new ICCAlarmAsoEnumSink_SinkHelper();
-                this.m_ConnectionPoint.Advise(obj2, out obj2.m_dwCookie);
-                obj2.m_OnEnumDataDelegate = (ICCAlarmAsoEnumSink_OnEnumDataEventHandler)Delegate.Combine(obj2.m_OnEnumDataDelegate, A_1);
-                this.m_aEventSinkHelpers.Add(obj2);
+                ICCAlarmAsoEnumSink_SinkHelper helper = new ICCAlarmAsoEnumSink_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                helper.m_OnEnumDataDelegate = (ICCAlarmAsoEnumSink_OnEnumDataEventHandler)Delegate.Combine(helper.m_OnEnumDataDelegate, handler);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public ICCAlarmAsoEnumSink_EventProvider(object A_1)
+        public ICCAlarmAsoEnumSink_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)A_1;
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
 
         event ICCAlarmAsoEnumSink_OnEnumDataEventHandler ICCAlarmAsoEnumSink_Event.OnEnumData
@@ -225,7 +225,7 @@ namespace CCALARMASOLib
             GC.SuppressFinalize(this);
         }
 
-        public void remove_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler A_1)
+        public void remove_OnEnumData(ICCAlarmAsoEnumSink_OnEnumDataEventHandler handler)
         {
             lock (this)
             {
@@ -238,7 +238,7 @@ namespace CCALARMASOLib
                         while (true)
                         {
                             ICCAlarmAsoEnumSink_SinkHelper helper = (ICCAlarmAsoEnumSink_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnEnumDataDelegate != null) && object.Equals(helper.m_OnEnumDataDelegate, A_1))
+                            if ((helper.m_OnEnumDataDelegate != null) && object.Equals(helper.m_OnEnumDataDelegate, handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
